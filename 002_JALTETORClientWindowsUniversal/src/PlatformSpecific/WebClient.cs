@@ -7,12 +7,13 @@ namespace JALTETOR.Client.WindowsUniversal.PlatformSpecific
 {
     public class WebClient : IHttpClient
     {
-        public Task<string> GetStringAsync(Uri uri)
+        public async Task<string> GetStringAsync(Uri uri)
         {
-            // A new HttpClient is created for every call and never disposed.
-            HttpClient cli = new HttpClient();
-
-            return cli.GetStringAsync(uri);
+            // A new HttpClient is created for every call and disposed when it ends.
+            using (HttpClient cli = new HttpClient())
+            {
+                return await cli.GetStringAsync(uri);
+            }
         }
     }
 }
